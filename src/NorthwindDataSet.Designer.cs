@@ -20,6 +20,26 @@ namespace SyncFusion {
             base.Tables.Add(new Quarterly_OrdersDataTable());
             base.Tables.Add(new SyncOrderDetailsDataTable());
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            NorthwindDataSet cln = ((NorthwindDataSet)(base.Clone()));
+            ((Alphabetical_List_of_ProductsDataTable)(cln.Tables["Alphabetical List of Products"])).InitVars();
+            ((Category_Sales_for_1997DataTable)(cln.Tables["Category Sales for 1997"])).InitVars();
+            ((Current_Product_ListDataTable)(cln.Tables["Current Product List"])).InitVars();
+            ((InvoicesDataTable)(cln.Tables["Invoices"])).InitVars();
+            ((Order_Details_ExtendedDataTable)(cln.Tables["Order Details Extended"])).InitVars();
+            ((Order_SubtotalsDataTable)(cln.Tables["Order Subtotals"])).InitVars();
+            ((Orders_QryDataTable)(cln.Tables["Orders Qry"])).InitVars();
+            ((Product_Sales_for_1997DataTable)(cln.Tables["Product Sales for 1997"])).InitVars();
+            ((Products_Above_Average_PriceDataTable)(cln.Tables["Products Above Average Price"])).InitVars();
+            ((Products_by_CategoryDataTable)(cln.Tables["Products by Category"])).InitVars();
+            ((SyncOrdersDataTable)(cln.Tables["SyncOrders"])).InitVars();
+            ((Sales_by_CategoryDataTable)(cln.Tables["Sales by Category"])).InitVars();
+            ((Quarterly_OrdersDataTable)(cln.Tables["Quarterly Orders"])).InitVars();
+            ((SyncOrderDetailsDataTable)(cln.Tables["SyncOrderDetails"])).InitVars();
+            return cln;
+        }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -77,6 +97,21 @@ namespace SyncFusion {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Alphabetical_List_of_ProductsDataTable cln = ((Alphabetical_List_of_ProductsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnUnitsOnOrder = base.Columns["UnitsOnOrder"];
+                this.columnReorderLevel = base.Columns["ReorderLevel"];
+                this.columnDiscontinued = base.Columns["Discontinued"];
+                this.columnCategoryName = base.Columns["CategoryName"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Alphabetical_List_of_ProductsRow(builder);
             }
@@ -118,6 +153,19 @@ namespace SyncFusion {
                 get {
                     return this.columnCategorySales;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Category_Sales_for_1997DataTable cln = ((Category_Sales_for_1997DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnCategorySales = base.Columns["CategorySales"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -163,6 +211,19 @@ namespace SyncFusion {
                 get {
                     return this.columnProductName;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Current_Product_ListDataTable cln = ((Current_Product_ListDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProductID = base.Columns["ProductID"];
+                this.columnProductName = base.Columns["ProductName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -474,6 +535,43 @@ namespace SyncFusion {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                InvoicesDataTable cln = ((InvoicesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnShipName = base.Columns["ShipName"];
+                this.columnShipAddress = base.Columns["ShipAddress"];
+                this.columnShipCity = base.Columns["ShipCity"];
+                this.columnShipRegion = base.Columns["ShipRegion"];
+                this.columnShipPostalCode = base.Columns["ShipPostalCode"];
+                this.columnShipCountry = base.Columns["ShipCountry"];
+                this.columnCustomerID = base.Columns["CustomerID"];
+                this.columnCustomers_CompanyName = base.Columns["Customers_CompanyName"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnPostalCode = base.Columns["PostalCode"];
+                this.columnCountry = base.Columns["Country"];
+                this.columnSalesperson = base.Columns["Salesperson"];
+                this.columnOrderID = base.Columns["OrderID"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnRequiredDate = base.Columns["RequiredDate"];
+                this.columnShippedDate = base.Columns["ShippedDate"];
+                this.columnShippers_CompanyName = base.Columns["Shippers_CompanyName"];
+                this.columnProductID = base.Columns["ProductID"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnDiscount = base.Columns["Discount"];
+                this.columnExtendedPrice = base.Columns["ExtendedPrice"];
+                this.columnFreight = base.Columns["Freight"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new InvoicesRow(builder);
             }
@@ -573,6 +671,24 @@ namespace SyncFusion {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Order_Details_ExtendedDataTable cln = ((Order_Details_ExtendedDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderID = base.Columns["OrderID"];
+                this.columnProductID = base.Columns["ProductID"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnDiscount = base.Columns["Discount"];
+                this.columnExtendedPrice = base.Columns["ExtendedPrice"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Order_Details_ExtendedRow(builder);
             }
@@ -614,6 +730,19 @@ namespace SyncFusion {
                 get {
                     return this.columnSubtotal;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Order_SubtotalsDataTable cln = ((Order_SubtotalsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderID = base.Columns["OrderID"];
+                this.columnSubtotal = base.Columns["Subtotal"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -859,6 +988,37 @@ namespace SyncFusion {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Orders_QryDataTable cln = ((Orders_QryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderID = base.Columns["OrderID"];
+                this.columnCustomerID = base.Columns["CustomerID"];
+                this.columnEmployeeID = base.Columns["EmployeeID"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnRequiredDate = base.Columns["RequiredDate"];
+                this.columnShippedDate = base.Columns["ShippedDate"];
+                this.columnShipVia = base.Columns["ShipVia"];
+                this.columnFreight = base.Columns["Freight"];
+                this.columnShipName = base.Columns["ShipName"];
+                this.columnShipAddress = base.Columns["ShipAddress"];
+                this.columnShipCity = base.Columns["ShipCity"];
+                this.columnShipRegion = base.Columns["ShipRegion"];
+                this.columnShipPostalCode = base.Columns["ShipPostalCode"];
+                this.columnShipCountry = base.Columns["ShipCountry"];
+                this.columnCompanyName = base.Columns["CompanyName"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnPostalCode = base.Columns["PostalCode"];
+                this.columnCountry = base.Columns["Country"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Orders_QryRow(builder);
             }
@@ -925,6 +1085,21 @@ namespace SyncFusion {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Product_Sales_for_1997DataTable cln = ((Product_Sales_for_1997DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnProductSales = base.Columns["ProductSales"];
+                this.columnShippedQuarter = base.Columns["ShippedQuarter"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Product_Sales_for_1997Row(builder);
             }
@@ -966,6 +1141,19 @@ namespace SyncFusion {
                 get {
                     return this.columnUnitPrice;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Products_Above_Average_PriceDataTable cln = ((Products_Above_Average_PriceDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1043,6 +1231,22 @@ namespace SyncFusion {
                 get {
                     return this.columnDiscontinued;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Products_by_CategoryDataTable cln = ((Products_by_CategoryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnQuantityPerUnit = base.Columns["QuantityPerUnit"];
+                this.columnUnitsInStock = base.Columns["UnitsInStock"];
+                this.columnDiscontinued = base.Columns["Discontinued"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1277,6 +1481,36 @@ namespace SyncFusion {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SyncOrdersDataTable cln = ((SyncOrdersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnShipName = base.Columns["ShipName"];
+                this.columnShipAddress = base.Columns["ShipAddress"];
+                this.columnShipCity = base.Columns["ShipCity"];
+                this.columnShipRegion = base.Columns["ShipRegion"];
+                this.columnShipPostalCode = base.Columns["ShipPostalCode"];
+                this.columnShipCountry = base.Columns["ShipCountry"];
+                this.columnCustomerID = base.Columns["CustomerID"];
+                this.columnCustomers_CompanyName = base.Columns["Customers_CompanyName"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnPostalCode = base.Columns["PostalCode"];
+                this.columnCountry = base.Columns["Country"];
+                this.columnSalesperson = base.Columns["Salesperson"];
+                this.columnOrderID = base.Columns["OrderID"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnRequiredDate = base.Columns["RequiredDate"];
+                this.columnShippedDate = base.Columns["ShippedDate"];
+                this.columnShippers_CompanyName = base.Columns["Shippers_CompanyName"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SyncOrdersRow(builder);
             }
@@ -1340,6 +1574,21 @@ namespace SyncFusion {
                 get {
                     return this.columnProductSales;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Sales_by_CategoryDataTable cln = ((Sales_by_CategoryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCategoryID = base.Columns["CategoryID"];
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnProductSales = base.Columns["ProductSales"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1407,6 +1656,21 @@ namespace SyncFusion {
                 get {
                     return this.columnCountry;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Quarterly_OrdersDataTable cln = ((Quarterly_OrdersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCustomerID = base.Columns["CustomerID"];
+                this.columnCompanyName = base.Columns["CompanyName"];
+                this.columnCity = base.Columns["City"];
+                this.columnCountry = base.Columns["Country"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1506,6 +1770,24 @@ namespace SyncFusion {
                 get {
                     return this.columnExtendedPrice;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SyncOrderDetailsDataTable cln = ((SyncOrderDetailsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderID = base.Columns["OrderID"];
+                this.columnProductID = base.Columns["ProductID"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnDiscount = base.Columns["Discount"];
+                this.columnExtendedPrice = base.Columns["ExtendedPrice"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

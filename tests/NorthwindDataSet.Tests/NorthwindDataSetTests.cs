@@ -28,6 +28,12 @@ public class NorthwindDataSetTests
         Assert.Equal("VINET", stored.CustomerID);
         Assert.Equal(new DateTime(1996, 7, 4), stored.OrderDate);
         Assert.Equal(32.38m, stored.Freight);
+
+        // The table's changes and a copy of the dataset still read their typed rows.
+        var changes = (NorthwindDataSet.Orders_QryDataTable)orders.GetChanges();
+        Assert.Equal(10248, ((NorthwindDataSet.Orders_QryRow)changes.Rows[0]).OrderID);
+        var copy = (NorthwindDataSet)dataSet.Copy();
+        Assert.Equal("VINET", ((NorthwindDataSet.Orders_QryRow)copy.Tables["Orders Qry"].Rows[0]).CustomerID);
     }
 
     [Fact]
